@@ -1,0 +1,10 @@
+public class GlobalClass
+{
+    public enum GameMode
+    {
+        Race,
+        TimeTrial
+    }
+
+    public static GameMode playMode;
+}
